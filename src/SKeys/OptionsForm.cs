@@ -49,7 +49,7 @@ namespace SKeys
         private void textBoxProcessAdd_KeyUp(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
-                Add();   
+                Add();
         }
     }
 }
